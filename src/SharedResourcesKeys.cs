@@ -146,7 +146,7 @@ public static class SharedResourcesKeys
     public const string NewUserName = nameof(NewUserName);
     public const string None = nameof(None);
     public const string Notification = nameof(Notification);
-    public const string NovaBACKUP_Email_Server = "NovaBACKUP Email Server";
+    public const string ObnoLor_Email_Server = "ObnoLor Email Server";
     public const string OK = nameof(OK);
     public const string Once = nameof(Once);
     public const string Overwrite = nameof(Overwrite);

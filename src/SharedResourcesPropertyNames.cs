@@ -161,7 +161,7 @@ public static class SharedResourcesPropertyNames
     public const string NewUserName = nameof(NewUserName);
     public const string None = nameof(None);
     public const string Notification = nameof(Notification);
-    public const string NovaBACKUP_Email_Server = nameof(NovaBACKUP_Email_Server);
+    public const string ObnoLor_Email_Server = nameof(ObnoLor_Email_Server);
     public const string OK = nameof(OK);
     public const string Once = nameof(Once);
     public const string Overwrite = nameof(Overwrite);

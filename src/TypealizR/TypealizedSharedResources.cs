@@ -405,12 +405,12 @@ namespace BackupClient.Shared.UI.Resources.TypealizR {
 
         public global::Microsoft.Extensions.Localization.LocalizedString Specific_user { get => localizer["Specific user"]; }
 
-        public global::Microsoft.Extensions.Localization.LocalizedString UserName_must_be_in_the_format_user_name_or_domain_name_user_name { get => localizer["UserName must be in the format 'user_name' or 'domain_name\\user_name'."]; }
+        public global::Microsoft.Extensions.Localization.LocalizedString UserName_must_be_in_the_format_user_name_or_domain_name_user_name { get => localizer["UserName must be in the format 'user_name' or 'domain_name\\\\user_name'."]; }
 
         /// <summary>
-        /// As above, the key holds one backslash between Domain and UserName.
+        /// As above, the key holds two backslashes between Domain and UserName.
         /// </summary>
-        public global::Microsoft.Extensions.Localization.LocalizedString Domain_UserName { get => localizer["Domain\\UserName"]; }
+        public global::Microsoft.Extensions.Localization.LocalizedString Domain_UserName { get => localizer["Domain\\\\UserName"]; }
 
         /// <summary>
         /// The "(s)" is part of the key. These labels are fixed text and do not change with a

@@ -26,7 +26,7 @@ namespace Microsoft.Extensions.Localization
         private const string _Default = "Default";
         private const string _Description = "Description";
         private const string _Domain = "Domain";
-        private const string _Domain_UserName = "Domain\\UserName";
+        private const string _Domain_UserName = "Domain\\\\UserName";
         private const string _EmailAddress = "EmailAddress";
         private const string _EnablePassword = "EnablePassword";
         private const string _Encrypted = "Encrypted";
@@ -82,7 +82,7 @@ namespace Microsoft.Extensions.Localization
         private const string _UseExistingStorageServer = "UseExistingStorageServer";
         private const string _UserIsRequiredToEnterBackupClientLicenseKey = "UserIsRequiredToEnterBackupClientLicenseKey";
         private const string _UserName = "UserName";
-        private const string _UserName_must_be_in_the_format_user_name_or_domain_name_user_name = "UserName must be in the format 'user_name' or 'domain_name\\user_name'.";
+        private const string _UserName_must_be_in_the_format_user_name_or_domain_name_user_name = "UserName must be in the format 'user_name' or 'domain_name\\\\user_name'.";
         private const string _UserRegistrationIsDisabled = "UserRegistrationIsDisabled";
         private const string _Size = "Size";
         private const string _Home = "Home";
