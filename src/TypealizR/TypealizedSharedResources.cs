@@ -464,8 +464,8 @@ namespace BackupClient.Shared.UI.Resources.TypealizR {
 
         /// <summary>
         /// Keys in the parameterised methods that follow keep their placeholders, such as {0} or
-        /// {PropertyName}, so each translation must keep the same placeholder names for the values
-        /// to be filled in.
+        /// {PropertyName}, but the formatter fills positions, so each translation numbers its
+        /// placeholders {0}, {1}, ... in the order of the method's parameters.
         /// </summary>
         public global::Microsoft.Extensions.Localization.LocalizedString Day_of_the_month { get => localizer["Day of the month"]; }
 
